@@ -9,6 +9,7 @@ namespace RandoNodeTester {
     using System.Xml;
     using System.Xml.Serialization;
     using System.Windows.Forms;
+    using RandoNode = com.Jalvato.ZALVAFEN.OPEN.Node;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
