@@ -27,11 +27,10 @@ namespace com.Jalvato.ZALVAFEN.zdk.app
 
 		public static string getSetting(string paramName, string defaultValue)
 		{
-			string paramValue = System.Configuration.ConfigurationSettings.AppSettings["RandoNodeClass"];
+			string paramValue = System.Configuration.ConfigurationSettings.AppSettings[paramName];
 
-			// Only an empty string falls back to the default. A missing key gives null, which is
-			// returned as is.
-			if (paramValue == "")
+			// A missing key or an empty string falls back to the default.
+			if (ZString.isBlank(paramValue))
 			{
 				paramValue = defaultValue;
 			}

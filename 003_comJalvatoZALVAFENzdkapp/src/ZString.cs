@@ -192,15 +192,14 @@ namespace com.Jalvato.ZALVAFEN.zdk.app
 		public static int convertStringToInt(string inputString)
 		{
 			int integerValue = 0;
-			// Null or blank becomes "", which fails to parse and yields 0. Only FormatException is
-			// caught, so an out-of-range number such as "99999999999" still throws
-			// OverflowException.
+			// Null or blank becomes "", which fails to parse and yields 0. An out-of-range number
+			// such as "99999999999" yields 0 as well.
 			inputString = convertNull(inputString);
 			try
 			{
 				integerValue = Convert.ToInt32(inputString);
 			}
-			catch (FormatException)
+			catch (Exception)
 			{
 				integerValue = 0;
 			}
@@ -222,7 +221,7 @@ namespace com.Jalvato.ZALVAFEN.zdk.app
 			{
 				longValue = Convert.ToInt64(inputString);
 			}
-			catch (FormatException)
+			catch (Exception)
 			{
 				longValue = 0L;
 			}
