@@ -1231,10 +1231,10 @@ public class OpenRegistration {
 	[System.Xml.Serialization.XmlElementAttribute]
 	public System.Nullable<long> diseaseCode {
 		get {
-			return System.Convert.ToInt64(this.diseaseCodeField);
+			return this.diseaseCodeField;
 		}
 		set {
-			this.diseaseCodeField = System.Convert.ToInt64(value);
+			this.diseaseCodeField = value.GetValueOrDefault();
 		}
 	}
 
