@@ -131,7 +131,7 @@ namespace com.Jalvato.ZALVAFEN.zdk.app
 			// " ab " gives "%ab%". Existing % signs at either end are not doubled.
 			if (outputString == null || outputString.Equals("") || outputString.Length == 0)
 				return "";
-			outputString = inputString.ToString().Trim();
+			outputString = inputString.Trim();
 			if (outputString.Length > 0 && !outputString.EndsWith("%"))
 			{
 				outputString += "%";
@@ -351,7 +351,7 @@ namespace com.Jalvato.ZALVAFEN.zdk.app
 				if (dateStr.Length > dateFormatLength)
 					dateStr = dateStr.Substring(0, dateFormatLength);
 
-				objDate = DateTime.ParseExact(dateStr, "yyyy-MM-ddHH:mm:ss", new CultureInfo("en-US"));
+				objDate = DateTime.ParseExact(dateStr, outputFormat, new CultureInfo("en-US"));
 			}
 
 			return objDate;
